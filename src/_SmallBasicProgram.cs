@@ -10,7 +10,7 @@ internal sealed class _SmallBasicProgram
     
     internal static void Main()
     {
-        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
+        SmallBasicApplication.BeginProgram();
         TextWindow.BackgroundColor = ((Primitive)"Darkcyan");
         TextWindow.ForegroundColor = ((Primitive)"White");
         fee = 15000;
@@ -36,6 +36,6 @@ internal sealed class _SmallBasicProgram
         }
         TextWindow.WriteLine(((Primitive)"*************************************************************************"));
         TextWindow.PauseIfVisible();
-        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
+        SmallBasicApplication.EndProgram();
     }
 }
